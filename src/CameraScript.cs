@@ -2,6 +2,9 @@ using UnityEngine;
 
 public partial class CameraScript : MonoBehaviour {
 
+	public GameObject Player;
+	Vector3 offset;
+
 	// Use this for initialization
 	void Start () {
 		// The camera keeps this offset from the player every frame, so changing it moves the

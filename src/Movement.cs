@@ -2,6 +2,8 @@ using UnityEngine;
 
 public partial class Movement : MonoBehaviour {
 
+	Animator Anim;
+
 	void Start()
 	{
 		Anim = GetComponent<Animator>(); 
