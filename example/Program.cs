@@ -1,6 +1,4 @@
 // Does the engine's part. A line of input is a frame: +W key down, -W key up, x,y,z the player's position.
-using System;
-using System.Linq;
 using System.Reflection;
 using UnityEngine;
 

@@ -1,6 +1,4 @@
 // A stand-in for Unity's UnityEngine: only what the scripts and the engine's part use.
-using System.Collections.Generic;
-using System.Linq;
 
 namespace UnityEngine;
 
