@@ -10,7 +10,7 @@ MonoBehaviour[] scripts = { player.AddComponent<Movement> (), camera };
 Call ("Start");
 string line;
 while ((line = Console.ReadLine ()) != null) {
-	Input.words = line.Split (' ');
+	Input.history.AddRange (Input.words = line.Split (' '));
 	foreach (string word in Input.words.Where (w => w.Contains (','))) {
 		float[] p = word.Split (',').Select (float.Parse).ToArray ();
 		player.transform.position = new Vector3 (p[0], p[1], p[2]);

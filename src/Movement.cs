@@ -10,14 +10,15 @@ public partial class Movement : MonoBehaviour {
 	}
 
 	void Update () {
+		bool forward = Input.GetKey (KeyCode.W);
 	
 		// Key-up checks come before key-down so that a release and a press of another key in the
 		// same frame leave the new key's flags set.
 		if (Input.GetKeyUp(KeyCode.D))
 		{
 			Anim.SetBool ("TurnRight", false);
-			Anim.SetBool ("StopMovingInfront", true);
-			Anim.SetBool ("MoveInfront", false);
+			Anim.SetBool ("StopMovingInfront", !forward);
+			Anim.SetBool ("MoveInfront", forward);
 		}
 		if (Input.GetKeyDown (KeyCode.D)) 
 		{
@@ -28,8 +29,8 @@ public partial class Movement : MonoBehaviour {
 		if (Input.GetKeyUp (KeyCode.A)) 
 		{
 			Anim.SetBool("TurnLeft", false);
-			Anim.SetBool ("StopMovingInfront", true);
-			Anim.SetBool ("MoveInfront", false);
+			Anim.SetBool ("StopMovingInfront", !forward);
+			Anim.SetBool ("MoveInfront", forward);
 		}
 		if (Input.GetKeyDown (KeyCode.A)) 
 		{
@@ -37,7 +38,7 @@ public partial class Movement : MonoBehaviour {
 			Anim.SetBool ("TurnLeft", true);
 		}
 
-		// Releasing any key sets StopMovingInfront and clears MoveInfront, even if W is still
+		// Releasing any key sets StopMovingInfront and clears MoveInfront, unless W is still
 		// held.
 		if (Input.GetKeyUp (KeyCode.W)) 
 		{
@@ -53,8 +54,8 @@ public partial class Movement : MonoBehaviour {
 		// S turns the character around and clears Turn on release.
 		if (Input.GetKeyUp (KeyCode.S)) 
 		{
-			Anim.SetBool ("StopMovingInfront", true);
-			Anim.SetBool ("MoveInfront", false);
+			Anim.SetBool ("StopMovingInfront", !forward);
+			Anim.SetBool ("MoveInfront", forward);
 			Anim.SetBool ("Turn", false);
 		}
 		if (Input.GetKeyDown (KeyCode.S)) 

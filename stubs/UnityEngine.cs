@@ -51,8 +51,11 @@ public enum KeyCode { A, D, S, W }
 
 public static class Input {
 	public static string[] words = { };
+	public static List<string> history = new ();
 
 	public static bool GetKeyDown (KeyCode key) => words.Contains ("+" + key);
+
+	public static bool GetKey (KeyCode key) => history.LastIndexOf ("+" + key) > history.LastIndexOf ("-" + key);
 
 	public static bool GetKeyUp (KeyCode key) => words.Contains ("-" + key);
 }
